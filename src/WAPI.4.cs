@@ -90,11 +90,11 @@ namespace BrisaZa.WAPI {
         private void OnProcessRequestOperationCompleted(object arg) {
             // When this is null, the reply is dropped without raising anything, including any
             // error it carries.
-            if ((this.a != null)) {
+            if ((this.ProcessRequestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded unchanged. When Error is
                 // set, Results cannot be relied on.
-                this.a(this, new ProcessRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProcessRequestCompleted(this, new ProcessRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -135,9 +135,9 @@ namespace BrisaZa.WAPI {
         /// </summary>
         private void OnDescribeOperationCompleted(object arg) {
             // If nothing is attached, the completed call is not reported.
-            if ((this.b != null)) {
+            if ((this.DescribeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.b(this, new DescribeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DescribeCompleted(this, new DescribeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -185,9 +185,9 @@ namespace BrisaZa.WAPI {
         /// </summary>
         private void OnCheckAvailabilityOperationCompleted(object arg) {
             // With no receiver, the completion and any error it carries are discarded.
-            if ((this.c != null)) {
+            if ((this.CheckAvailabilityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c(this, new CheckAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckAvailabilityCompleted(this, new CheckAvailabilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -229,9 +229,9 @@ namespace BrisaZa.WAPI {
         private void OnCheckDomainsOperationCompleted(object arg) {
             // A null check precedes the invocation, so no event args are created when the reply
             // will go nowhere.
-            if ((this.d != null)) {
+            if ((this.CheckDomainsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.d(this, new CheckDomainsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckDomainsCompleted(this, new CheckDomainsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -279,9 +279,9 @@ namespace BrisaZa.WAPI {
         /// </summary>
         private void OnInfoOperationCompleted(object arg) {
             // Nothing is raised when this is null.
-            if ((this.f != null)) {
+            if ((this.InfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new InfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InfoCompleted(this, new InfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,9 +342,9 @@ namespace BrisaZa.WAPI {
         /// </summary>
         private void OnNameGenOperationCompleted(object arg) {
             // The null check means unobserved completions are silently dropped.
-            if ((this.g != null)) {
+            if ((this.NameGenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.g(this, new NameGenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NameGenCompleted(this, new NameGenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,9 +403,9 @@ namespace BrisaZa.WAPI {
         /// </summary>
         private void OnNameGenDBOperationCompleted(object arg) {
             // Nothing is raised when this is null.
-            if ((this.h != null)) {
+            if ((this.NameGenDBCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new NameGenDBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NameGenDBCompleted(this, new NameGenDBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -466,9 +466,9 @@ namespace BrisaZa.WAPI {
         /// </summary>
         private void OnNameGenDBWithTimeLimitOperationCompleted(object arg) {
             // The completion is discarded when this is null.
-            if ((this.i != null)) {
+            if ((this.NameGenDBWithTimeLimitCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.i(this, new NameGenDBWithTimeLimitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NameGenDBWithTimeLimitCompleted(this, new NameGenDBWithTimeLimitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -508,9 +508,9 @@ namespace BrisaZa.WAPI {
         /// </summary>
         private void OnPollOperationCompleted(object arg) {
             // If nothing is attached, the result is not surfaced.
-            if ((this.j != null)) {
+            if ((this.PollCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.j(this, new PollCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PollCompleted(this, new PollCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,9 +555,9 @@ namespace BrisaZa.WAPI {
         /// </summary>
         private void OnOrderCreditsOperationCompleted(object arg) {
             // A null check guards the raise.
-            if ((this.k != null)) {
+            if ((this.OrderCreditsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.k(this, new OrderCreditsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.OrderCreditsCompleted(this, new OrderCreditsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -603,9 +603,9 @@ namespace BrisaZa.WAPI {
         /// </summary>
         private void OnOrderDomainsOperationCompleted(object arg) {
             // If this is null, nothing is raised.
-            if ((this.l != null)) {
+            if ((this.OrderDomainsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.l(this, new OrderDomainsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.OrderDomainsCompleted(this, new OrderDomainsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -650,9 +650,9 @@ namespace BrisaZa.WAPI {
         /// </summary>
         private void OnOrderDomainRenewalsOperationCompleted(object arg) {
             // The completion is dropped when this is null.
-            if ((this.m != null)) {
+            if ((this.OrderDomainRenewalsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.m(this, new OrderDomainRenewalsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.OrderDomainRenewalsCompleted(this, new OrderDomainRenewalsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

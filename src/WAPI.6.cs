@@ -9,11 +9,6 @@ namespace BrisaZa.WAPI {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WAPISoap", Namespace="http://wildwestdomains.com/webservices/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Order))]
     public partial class WAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

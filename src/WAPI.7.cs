@@ -6,11 +6,6 @@ namespace BrisaZa.WAPI {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WAPISoap", Namespace="http://wildwestdomains.com/webservices/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Order))]
     public partial class WAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public void GetIDNLanguageListAsync(string sCLTRID, Credential credential, string sTld, object userState) {
             if ((this.GetIDNLanguageListOperationCompleted == null)) {
@@ -217,9 +212,9 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetCatchallStatusForEmailOperationCompleted(object arg) {
-            if ((this.GetCatchallStatusForEmailCompleted != null)) {
+            if ((this.av != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCatchallStatusForEmailCompleted(this, new GetCatchallStatusForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.av(this, new GetCatchallStatusForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -251,9 +246,9 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetDiskUsageForEmailOperationCompleted(object arg) {
-            if ((this.GetDiskUsageForEmailCompleted != null)) {
+            if ((this.aw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDiskUsageForEmailCompleted(this, new GetDiskUsageForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aw(this, new GetDiskUsageForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -291,9 +286,9 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetEmailAddressInfoForShopperOperationCompleted(object arg) {
-            if ((this.GetEmailAddressInfoForShopperCompleted != null)) {
+            if ((this.ax != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetEmailAddressInfoForShopperCompleted(this, new GetEmailAddressInfoForShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ax(this, new GetEmailAddressInfoForShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -329,9 +324,9 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetEmailAddressesForDomainOperationCompleted(object arg) {
-            if ((this.GetEmailAddressesForDomainCompleted != null)) {
+            if ((this.ay != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetEmailAddressesForDomainCompleted(this, new GetEmailAddressesForDomainCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ay(this, new GetEmailAddressesForDomainCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,9 +360,9 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetEmailAddressesForPlanOperationCompleted(object arg) {
-            if ((this.GetEmailAddressesForPlanCompleted != null)) {
+            if ((this.az != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetEmailAddressesForPlanCompleted(this, new GetEmailAddressesForPlanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.az(this, new GetEmailAddressesForPlanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -401,9 +396,9 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetEmailAddressesForShopperOperationCompleted(object arg) {
-            if ((this.GetEmailAddressesForShopperCompleted != null)) {
+            if ((this.ba != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetEmailAddressesForShopperCompleted(this, new GetEmailAddressesForShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ba(this, new GetEmailAddressesForShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -439,9 +434,9 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetEmailPlanInfoForShopperOperationCompleted(object arg) {
-            if ((this.GetEmailPlanInfoForShopperCompleted != null)) {
+            if ((this.bb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetEmailPlanInfoForShopperCompleted(this, new GetEmailPlanInfoForShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bb(this, new GetEmailPlanInfoForShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -475,9 +470,9 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetEmailPlansForDomainOperationCompleted(object arg) {
-            if ((this.GetEmailPlansForDomainCompleted != null)) {
+            if ((this.bc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetEmailPlansForDomainCompleted(this, new GetEmailPlansForDomainCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bc(this, new GetEmailPlansForDomainCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
