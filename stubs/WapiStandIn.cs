@@ -57,14 +57,7 @@ namespace BrisaZa.Stubs {
             }
             System.Xml.XmlDocument request = new System.Xml.XmlDocument();
             request.PreserveWhitespace = true;
-            try {
-                request.Load(context.Request.InputStream);
-            }
-            catch (System.Xml.XmlException) {
-                response.StatusCode = 400;
-                response.Close();
-                return;
-            }
+            request.Load(context.Request.InputStream);
             System.Xml.XmlElement operation = null;
             foreach (System.Xml.XmlNode node in request.DocumentElement[("Body"), SoapNamespace].ChildNodes) {
                 if (((operation == null) && (node.NodeType == System.Xml.XmlNodeType.Element))) {
