@@ -1,7 +1,8 @@
 // A plain stand-in for the remote WAPI web service, which can't be had here; it is not that
 // service. It listens with HttpListener and answers each SOAP 1.1 POST to /WAPI.asmx with the
 // arguments it received, as the operation's string result, or with a SOAP fault when a call that
-// takes a credential comes without one. Every reply is computed from the request.
+// takes a credential comes without one; another envelope, such as SOAP 1.2, gets HTTP 415. Every
+// reply is computed from the request.
 namespace BrisaZa.Stubs {
     
     
@@ -58,8 +59,14 @@ namespace BrisaZa.Stubs {
             System.Xml.XmlDocument request = new System.Xml.XmlDocument();
             request.PreserveWhitespace = true;
             request.Load(context.Request.InputStream);
+            System.Xml.XmlElement soapBody = request.DocumentElement[("Body"), SoapNamespace];
+            if ((soapBody == null)) {
+                response.StatusCode = 415;
+                response.Close();
+                return;
+            }
             System.Xml.XmlElement operation = null;
-            foreach (System.Xml.XmlNode node in request.DocumentElement[("Body"), SoapNamespace].ChildNodes) {
+            foreach (System.Xml.XmlNode node in soapBody.ChildNodes) {
                 if (((operation == null) && (node.NodeType == System.Xml.XmlNodeType.Element))) {
                     operation = ((System.Xml.XmlElement)(node));
                 }

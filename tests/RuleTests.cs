@@ -90,6 +90,11 @@ namespace BrisaZa.Tests {
             Assert.Equal("state", completed.UserState);
             TargetInvocationException raised = Assert.Throws<TargetInvocationException>(delegate() { return completed.Result; });
             Assert.Same(completed.Error, raised.InnerException);
+            WAPI soap12 = this.standIn.NewWapi();
+            soap12.SoapVersion = System.Web.Services.Protocols.SoapProtocolVersion.Soap12;
+            System.Net.WebException refused = Assert.Throws<System.Net.WebException>(delegate() { soap12.Describe("soap12-1", new Credential()); });
+            Assert.Equal(System.Net.HttpStatusCode.UnsupportedMediaType, ((System.Net.HttpWebResponse)(refused.Response)).StatusCode);
+            Assert.Equal("sCLTRID=after-soap12|credential=", StandIn.Received(wapi.Describe("after-soap12", new Credential())));
         }
         
         /// <summary>
