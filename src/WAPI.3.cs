@@ -12,11 +12,11 @@ namespace BrisaZa.WAPI {
             // Each event keeps its handlers in a private delegate field of the same class, reached
             // only through these add and remove accessors. The async call for the matching
             // operation reads that field when the call completes.
-            add { av += value; }
+            add { getCatchallStatusForEmailCompleted += value; }
             // Removing a handler that was never added leaves the field unchanged, and removing the
             // last handler sets the field back to null. The raising code must therefore check the
             // field for null before invoking it.
-            remove { av -= value; }
+            remove { getCatchallStatusForEmailCompleted -= value; }
         }
         
         /// <remarks/>
@@ -24,102 +24,102 @@ namespace BrisaZa.WAPI {
             // The accessors use plain += and -=, which is not thread safe. Subscribing or
             // unsubscribing from several threads at once, such as the service thread and a
             // completion callback, can lose a handler.
-            add { aw += value; }
-            remove { aw -= value; }
+            add { getDiskUsageForEmailCompleted += value; }
+            remove { getDiskUsageForEmailCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetEmailAddressInfoForShopperCompletedEventHandler GetEmailAddressInfoForShopperCompleted {
             // Adding the same handler twice makes it run twice per completion, and each remove
             // takes off only one copy.
-            add { ax += value; }
-            remove { ax -= value; }
+            add { getEmailAddressInfoForShopperCompleted += value; }
+            remove { getEmailAddressInfoForShopperCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetEmailAddressesForDomainCompletedEventHandler GetEmailAddressesForDomainCompleted {
             // Every event is paired with exactly one backing field. Reusing a field for two events
             // would make one operation's completion fire the other's handlers.
-            add { ay += value; }
-            remove { ay -= value; }
+            add { getEmailAddressesForDomainCompleted += value; }
+            remove { getEmailAddressesForDomainCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetEmailAddressesForPlanCompletedEventHandler GetEmailAddressesForPlanCompleted {
-            add { az += value; }
-            remove { az -= value; }
+            add { getEmailAddressesForPlanCompleted += value; }
+            remove { getEmailAddressesForPlanCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetEmailAddressesForShopperCompletedEventHandler GetEmailAddressesForShopperCompleted {
-            add { ba += value; }
-            remove { ba -= value; }
+            add { getEmailAddressesForShopperCompleted += value; }
+            remove { getEmailAddressesForShopperCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetEmailPlanInfoForShopperCompletedEventHandler GetEmailPlanInfoForShopperCompleted {
-            add { bb += value; }
-            remove { bb -= value; }
+            add { getEmailPlanInfoForShopperCompleted += value; }
+            remove { getEmailPlanInfoForShopperCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetEmailPlansForDomainCompletedEventHandler GetEmailPlansForDomainCompleted {
-            add { bc += value; }
-            remove { bc -= value; }
+            add { getEmailPlansForDomainCompleted += value; }
+            remove { getEmailPlansForDomainCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetEmailPlansForShopperCompletedEventHandler GetEmailPlansForShopperCompleted {
-            add { bd += value; }
-            remove { bd -= value; }
+            add { getEmailPlansForShopperCompleted += value; }
+            remove { getEmailPlansForShopperCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetIMAPForEmailCompletedEventHandler GetIMAPForEmailCompleted {
-            add { be += value; }
-            remove { be -= value; }
+            add { getIMAPForEmailCompleted += value; }
+            remove { getIMAPForEmailCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetPlanForEmailCompletedEventHandler GetPlanForEmailCompleted {
-            add { bf += value; }
-            remove { bf -= value; }
+            add { getPlanForEmailCompleted += value; }
+            remove { getPlanForEmailCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetRIMForEmailCompletedEventHandler GetRIMForEmailCompleted {
-            add { bg += value; }
-            remove { bg -= value; }
+            add { getRIMForEmailCompleted += value; }
+            remove { getRIMForEmailCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetSMTPRelayInfoForShopperCompletedEventHandler GetSMTPRelayInfoForShopperCompleted {
-            add { bh += value; }
-            remove { bh -= value; }
+            add { getSMTPRelayInfoForShopperCompleted += value; }
+            remove { getSMTPRelayInfoForShopperCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetSMTPRelayPlansForDomainCompletedEventHandler GetSMTPRelayPlansForDomainCompleted {
-            add { bi += value; }
-            remove { bi -= value; }
+            add { getSMTPRelayPlansForDomainCompleted += value; }
+            remove { getSMTPRelayPlansForDomainCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetSMTPRelayPlansForEmailCompletedEventHandler GetSMTPRelayPlansForEmailCompleted {
-            add { bj += value; }
-            remove { bj -= value; }
+            add { getSMTPRelayPlansForEmailCompleted += value; }
+            remove { getSMTPRelayPlansForEmailCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetSMTPRelaysForEmailCompletedEventHandler GetSMTPRelaysForEmailCompleted {
-            add { bk += value; }
-            remove { bk -= value; }
+            add { getSMTPRelaysForEmailCompleted += value; }
+            remove { getSMTPRelaysForEmailCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetSMTPRelaysForShopperCompletedEventHandler GetSMTPRelaysForShopperCompleted {
-            add { bl += value; }
-            remove { bl -= value; }
+            add { getSMTPRelaysForShopperCompleted += value; }
+            remove { getSMTPRelaysForShopperCompleted -= value; }
         }
         
         /// <remarks/>
@@ -127,54 +127,52 @@ namespace BrisaZa.WAPI {
             // Handlers stay attached to this client instance for its whole life. Reusing one
             // instance for many calls of the same operation means every call notifies all current
             // subscribers.
-            add { bm += value; }
-            remove { bm -= value; }
+            add { getStatusForEmailCompleted += value; }
+            remove { getStatusForEmailCompleted -= value; }
         }
         
         /// <remarks/>
         public event MoveEmailAccountCompletedEventHandler MoveEmailAccountCompleted {
             // Move, remove, rename and set operations change account state. Their handlers are
             // still only notices and have no effect on whether the server-side change happened.
-            add { bn += value; }
-            remove { bn -= value; }
+            add { moveEmailAccountCompleted += value; }
+            remove { moveEmailAccountCompleted -= value; }
         }
         
         /// <remarks/>
         public event RemoveEmailAddressCompletedEventHandler RemoveEmailAddressCompleted {
-            add { bo += value; }
-            remove { bo -= value; }
+            add { removeEmailAddressCompleted += value; }
+            remove { removeEmailAddressCompleted -= value; }
         }
         
         /// <remarks/>
         public event RemoveRIMAccountCompletedEventHandler RemoveRIMAccountCompleted {
-            add { bp += value; }
-            remove { bp -= value; }
+            add { removeRIMAccountCompleted += value; }
+            remove { removeRIMAccountCompleted -= value; }
         }
         
         /// <remarks/>
         public event RemoveSmtpRelayCompletedEventHandler RemoveSmtpRelayCompleted {
-            add { bq += value; }
-            remove { bq -= value; }
+            add { removeSmtpRelayCompleted += value; }
+            remove { removeSmtpRelayCompleted -= value; }
         }
         
         /// <remarks/>
         public event RenameEmailPlanCompletedEventHandler RenameEmailPlanCompleted {
-            add { br += value; }
-            remove { br -= value; }
+            add { renameEmailPlanCompleted += value; }
+            remove { renameEmailPlanCompleted -= value; }
         }
         
         /// <remarks/>
         public event SetAutoResponderCompletedEventHandler SetAutoResponderCompleted {
-            add { bs += value; }
-            remove { bs -= value; }
+            add { setAutoResponderCompleted += value; }
+            remove { setAutoResponderCompleted -= value; }
         }
         
         /// <remarks/>
         public event SetEmailAccountCompletedEventHandler SetEmailAccountCompleted {
-            // This is the last event pair in the class. Its field follows the same two-letter
-            // naming order as the fields above it.
-            add { bt += value; }
-            remove { bt -= value; }
+            add { setEmailAccountCompleted += value; }
+            remove { setEmailAccountCompleted -= value; }
         }
     }
 }

@@ -13,12 +13,12 @@ namespace BrisaZa.WAPI {
             // Delegate.Combine returns a new delegate instead of changing the old one, so the
             // field is replaced with the combined list. Adding null leaves the field as it was.
             add {
-                this.bu = ((SetRIMAccountCompletedEventHandler)(System.Delegate.Combine(this.bu, value)));
+                this.setRIMAccountCompleted = ((SetRIMAccountCompletedEventHandler)(System.Delegate.Combine(this.setRIMAccountCompleted, value)));
             }
             // Removing a handler that was never added leaves the field unchanged. Removing the
             // last handler sets the field to null.
             remove {
-                this.bu = ((SetRIMAccountCompletedEventHandler)(System.Delegate.Remove(this.bu, value)));
+                this.setRIMAccountCompleted = ((SetRIMAccountCompletedEventHandler)(System.Delegate.Remove(this.setRIMAccountCompleted, value)));
             }
         }
 
@@ -27,12 +27,12 @@ namespace BrisaZa.WAPI {
             // This follows the same replace-on-add rule as the accessor above. The field holds
             // every handler added and not yet removed, in the order they were added.
             add {
-                this.bv = ((SetSmtpRelaysCompletedEventHandler)(System.Delegate.Combine(this.bv, value)));
+                this.setSmtpRelaysCompleted = ((SetSmtpRelaysCompletedEventHandler)(System.Delegate.Combine(this.setSmtpRelaysCompleted, value)));
             }
             // Delegate.Remove takes out the last matching occurrence, so a handler added twice has
             // to be removed twice.
             remove {
-                this.bv = ((SetSmtpRelaysCompletedEventHandler)(System.Delegate.Remove(this.bv, value)));
+                this.setSmtpRelaysCompleted = ((SetSmtpRelaysCompletedEventHandler)(System.Delegate.Remove(this.setSmtpRelaysCompleted, value)));
             }
         }
 
@@ -41,11 +41,11 @@ namespace BrisaZa.WAPI {
             // This is the same combine pattern. Handlers run in the order they were added when the
             // delegate is invoked.
             add {
-                this.bw = ((TestEmailPasswordCompletedEventHandler)(System.Delegate.Combine(this.bw, value)));
+                this.testEmailPasswordCompleted = ((TestEmailPasswordCompletedEventHandler)(System.Delegate.Combine(this.testEmailPasswordCompleted, value)));
             }
             // Once this removes the last handler, the field returns to null.
             remove {
-                this.bw = ((TestEmailPasswordCompletedEventHandler)(System.Delegate.Remove(this.bw, value)));
+                this.testEmailPasswordCompleted = ((TestEmailPasswordCompletedEventHandler)(System.Delegate.Remove(this.testEmailPasswordCompleted, value)));
             }
         }
 

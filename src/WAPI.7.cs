@@ -212,9 +212,9 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetCatchallStatusForEmailOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.getCatchallStatusForEmailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new GetCatchallStatusForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCatchallStatusForEmailCompleted(this, new GetCatchallStatusForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -246,9 +246,9 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetDiskUsageForEmailOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.getDiskUsageForEmailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new GetDiskUsageForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDiskUsageForEmailCompleted(this, new GetDiskUsageForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -286,9 +286,9 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetEmailAddressInfoForShopperOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.getEmailAddressInfoForShopperCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new GetEmailAddressInfoForShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEmailAddressInfoForShopperCompleted(this, new GetEmailAddressInfoForShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,9 +324,9 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetEmailAddressesForDomainOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.getEmailAddressesForDomainCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new GetEmailAddressesForDomainCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEmailAddressesForDomainCompleted(this, new GetEmailAddressesForDomainCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -360,9 +360,9 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetEmailAddressesForPlanOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.getEmailAddressesForPlanCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new GetEmailAddressesForPlanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEmailAddressesForPlanCompleted(this, new GetEmailAddressesForPlanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -396,9 +396,9 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetEmailAddressesForShopperOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.getEmailAddressesForShopperCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new GetEmailAddressesForShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEmailAddressesForShopperCompleted(this, new GetEmailAddressesForShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -434,9 +434,9 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetEmailPlanInfoForShopperOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.getEmailPlanInfoForShopperCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new GetEmailPlanInfoForShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEmailPlanInfoForShopperCompleted(this, new GetEmailPlanInfoForShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -470,9 +470,9 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetEmailPlansForDomainOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.getEmailPlansForDomainCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new GetEmailPlansForDomainCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEmailPlansForDomainCompleted(this, new GetEmailPlansForDomainCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

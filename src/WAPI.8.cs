@@ -60,15 +60,15 @@ namespace BrisaZa.WAPI {
         /// thread-pool thread.
         /// </summary>
         private void OnGetEmailPlansForShopperOperationCompleted(object arg) {
-            // The completed result, error and cancellation flag are delivered only through the bd
+            // The completed result, error and cancellation flag are delivered only through the getEmailPlansForShopperCompleted
             // handler. If nothing has subscribed when the call finishes, they are dropped
             // silently, including a fault from the service.
-            if ((this.bd != null)) {
+            if ((this.getEmailPlansForShopperCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The arg value is the InvokeCompletedEventArgs that the base class passes back
                 // for this operation. Results, Error, Cancelled and UserState are copied as they
                 // are into the typed event args.
-                this.bd(this, new GetEmailPlansForShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEmailPlansForShopperCompleted(this, new GetEmailPlansForShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -108,11 +108,11 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetIMAPForEmailOperationCompleted(object arg) {
-            // Only a subscribed be handler sees the result or the error of this call. Otherwise
+            // Only a subscribed getIMAPForEmailCompleted handler sees the result or the error of this call. Otherwise
             // the outcome is discarded.
-            if ((this.be != null)) {
+            if ((this.getIMAPForEmailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new GetIMAPForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIMAPForEmailCompleted(this, new GetIMAPForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -149,11 +149,11 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetPlanForEmailOperationCompleted(object arg) {
-            // Only a subscribed bf handler receives the plan lookup outcome. With no subscriber,
+            // Only a subscribed getPlanForEmailCompleted handler receives the plan lookup outcome. With no subscriber,
             // the reply and any fault are lost.
-            if ((this.bf != null)) {
+            if ((this.getPlanForEmailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new GetPlanForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPlanForEmailCompleted(this, new GetPlanForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,10 +190,10 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetRIMForEmailOperationCompleted(object arg) {
-            // Only a subscribed bg handler receives the outcome of the RIM lookup.
-            if ((this.bg != null)) {
+            // Only a subscribed getRIMForEmailCompleted handler receives the outcome of the RIM lookup.
+            if ((this.getRIMForEmailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new GetRIMForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRIMForEmailCompleted(this, new GetRIMForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -234,11 +234,11 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetSMTPRelayInfoForShopperOperationCompleted(object arg) {
-            // Only a subscribed bh handler receives the relay info. The nType value that was sent
+            // Only a subscribed getSMTPRelayInfoForShopperCompleted handler receives the relay info. The nType value that was sent
             // is not echoed back, so callers that need it must carry it in userState.
-            if ((this.bh != null)) {
+            if ((this.getSMTPRelayInfoForShopperCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new GetSMTPRelayInfoForShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSMTPRelayInfoForShopperCompleted(this, new GetSMTPRelayInfoForShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -275,10 +275,10 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetSMTPRelayPlansForDomainOperationCompleted(object arg) {
-            // Only a subscribed bi handler receives the domain relay plans.
-            if ((this.bi != null)) {
+            // Only a subscribed getSMTPRelayPlansForDomainCompleted handler receives the domain relay plans.
+            if ((this.getSMTPRelayPlansForDomainCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new GetSMTPRelayPlansForDomainCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSMTPRelayPlansForDomainCompleted(this, new GetSMTPRelayPlansForDomainCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,10 +314,10 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetSMTPRelayPlansForEmailOperationCompleted(object arg) {
-            // Only a subscribed bj handler receives the relay plans for the address.
-            if ((this.bj != null)) {
+            // Only a subscribed getSMTPRelayPlansForEmailCompleted handler receives the relay plans for the address.
+            if ((this.getSMTPRelayPlansForEmailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new GetSMTPRelayPlansForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSMTPRelayPlansForEmailCompleted(this, new GetSMTPRelayPlansForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -353,10 +353,10 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetSMTPRelaysForEmailOperationCompleted(object arg) {
-            // Only a subscribed bk handler receives the relays for the address.
-            if ((this.bk != null)) {
+            // Only a subscribed getSMTPRelaysForEmailCompleted handler receives the relays for the address.
+            if ((this.getSMTPRelaysForEmailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new GetSMTPRelaysForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSMTPRelaysForEmailCompleted(this, new GetSMTPRelaysForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -393,11 +393,11 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetSMTPRelaysForShopperOperationCompleted(object arg) {
-            // Only a subscribed bl handler receives the shopper's relays. As in the other
+            // Only a subscribed getSMTPRelaysForShopperCompleted handler receives the shopper's relays. As in the other
             // handlers, nType is not returned.
-            if ((this.bl != null)) {
+            if ((this.getSMTPRelaysForShopperCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new GetSMTPRelaysForShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSMTPRelaysForShopperCompleted(this, new GetSMTPRelaysForShopperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -435,10 +435,10 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnGetStatusForEmailOperationCompleted(object arg) {
-            // Only a subscribed bm handler receives the status string.
-            if ((this.bm != null)) {
+            // Only a subscribed getStatusForEmailCompleted handler receives the status string.
+            if ((this.getStatusForEmailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new GetStatusForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getStatusForEmailCompleted(this, new GetStatusForEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -481,11 +481,11 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnMoveEmailAccountOperationCompleted(object arg) {
-            // Only a subscribed bn handler learns whether the move succeeded. Without one, a
+            // Only a subscribed moveEmailAccountCompleted handler learns whether the move succeeded. Without one, a
             // failed move raises no error anywhere.
-            if ((this.bn != null)) {
+            if ((this.moveEmailAccountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new MoveEmailAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.moveEmailAccountCompleted(this, new MoveEmailAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -521,11 +521,11 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnRemoveEmailAddressOperationCompleted(object arg) {
-            // Only a subscribed bo handler learns the result of the removal. A fault from the
+            // Only a subscribed removeEmailAddressCompleted handler learns the result of the removal. A fault from the
             // service is otherwise dropped.
-            if ((this.bo != null)) {
+            if ((this.removeEmailAddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new RemoveEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeEmailAddressCompleted(this, new RemoveEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -563,10 +563,10 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnRemoveRIMAccountOperationCompleted(object arg) {
-            // Only a subscribed bp handler receives the outcome of the RIM account removal.
-            if ((this.bp != null)) {
+            // Only a subscribed removeRIMAccountCompleted handler receives the outcome of the RIM account removal.
+            if ((this.removeRIMAccountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new RemoveRIMAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeRIMAccountCompleted(this, new RemoveRIMAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

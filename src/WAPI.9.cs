@@ -3,61 +3,61 @@ namespace BrisaZa.WAPI {
     
     public partial class WAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private GetCatchallStatusForEmailCompletedEventHandler av;
+        private GetCatchallStatusForEmailCompletedEventHandler getCatchallStatusForEmailCompleted;
         
-        private GetDiskUsageForEmailCompletedEventHandler aw;
+        private GetDiskUsageForEmailCompletedEventHandler getDiskUsageForEmailCompleted;
         
-        private GetEmailAddressInfoForShopperCompletedEventHandler ax;
+        private GetEmailAddressInfoForShopperCompletedEventHandler getEmailAddressInfoForShopperCompleted;
         
-        private GetEmailAddressesForDomainCompletedEventHandler ay;
+        private GetEmailAddressesForDomainCompletedEventHandler getEmailAddressesForDomainCompleted;
         
-        private GetEmailAddressesForPlanCompletedEventHandler az;
+        private GetEmailAddressesForPlanCompletedEventHandler getEmailAddressesForPlanCompleted;
         
-        private GetEmailAddressesForShopperCompletedEventHandler ba;
+        private GetEmailAddressesForShopperCompletedEventHandler getEmailAddressesForShopperCompleted;
         
-        private GetEmailPlanInfoForShopperCompletedEventHandler bb;
+        private GetEmailPlanInfoForShopperCompletedEventHandler getEmailPlanInfoForShopperCompleted;
         
-        private GetEmailPlansForDomainCompletedEventHandler bc;
+        private GetEmailPlansForDomainCompletedEventHandler getEmailPlansForDomainCompleted;
         
-        private GetEmailPlansForShopperCompletedEventHandler bd;
+        private GetEmailPlansForShopperCompletedEventHandler getEmailPlansForShopperCompleted;
         
-        private GetIMAPForEmailCompletedEventHandler be;
+        private GetIMAPForEmailCompletedEventHandler getIMAPForEmailCompleted;
         
-        private GetPlanForEmailCompletedEventHandler bf;
+        private GetPlanForEmailCompletedEventHandler getPlanForEmailCompleted;
         
-        private GetRIMForEmailCompletedEventHandler bg;
+        private GetRIMForEmailCompletedEventHandler getRIMForEmailCompleted;
         
-        private GetSMTPRelayInfoForShopperCompletedEventHandler bh;
+        private GetSMTPRelayInfoForShopperCompletedEventHandler getSMTPRelayInfoForShopperCompleted;
         
-        private GetSMTPRelayPlansForDomainCompletedEventHandler bi;
+        private GetSMTPRelayPlansForDomainCompletedEventHandler getSMTPRelayPlansForDomainCompleted;
         
-        private GetSMTPRelayPlansForEmailCompletedEventHandler bj;
+        private GetSMTPRelayPlansForEmailCompletedEventHandler getSMTPRelayPlansForEmailCompleted;
         
-        private GetSMTPRelaysForEmailCompletedEventHandler bk;
+        private GetSMTPRelaysForEmailCompletedEventHandler getSMTPRelaysForEmailCompleted;
         
-        private GetSMTPRelaysForShopperCompletedEventHandler bl;
+        private GetSMTPRelaysForShopperCompletedEventHandler getSMTPRelaysForShopperCompleted;
         
-        private GetStatusForEmailCompletedEventHandler bm;
+        private GetStatusForEmailCompletedEventHandler getStatusForEmailCompleted;
         
-        private MoveEmailAccountCompletedEventHandler bn;
+        private MoveEmailAccountCompletedEventHandler moveEmailAccountCompleted;
         
-        private RemoveEmailAddressCompletedEventHandler bo;
+        private RemoveEmailAddressCompletedEventHandler removeEmailAddressCompleted;
         
-        private RemoveRIMAccountCompletedEventHandler bp;
+        private RemoveRIMAccountCompletedEventHandler removeRIMAccountCompleted;
         
-        private RemoveSmtpRelayCompletedEventHandler bq;
+        private RemoveSmtpRelayCompletedEventHandler removeSmtpRelayCompleted;
         
-        private RenameEmailPlanCompletedEventHandler br;
+        private RenameEmailPlanCompletedEventHandler renameEmailPlanCompleted;
         
-        private SetAutoResponderCompletedEventHandler bs;
+        private SetAutoResponderCompletedEventHandler setAutoResponderCompleted;
         
-        private SetEmailAccountCompletedEventHandler bt;
+        private SetEmailAccountCompletedEventHandler setEmailAccountCompleted;
         
-        private SetRIMAccountCompletedEventHandler bu;
+        private SetRIMAccountCompletedEventHandler setRIMAccountCompleted;
         
-        private SetSmtpRelaysCompletedEventHandler bv;
+        private SetSmtpRelaysCompletedEventHandler setSmtpRelaysCompleted;
         
-        private TestEmailPasswordCompletedEventHandler bw;
+        private TestEmailPasswordCompletedEventHandler testEmailPasswordCompleted;
         
         /// <remarks/>
         public void RemoveSmtpRelayAsync(string sCLTRID, Credential credential, string sShopper, string sEmailAddress, string sResourceID, object userState) {
@@ -73,9 +73,9 @@ namespace BrisaZa.WAPI {
         }
         
         private void OnRemoveSmtpRelayOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.removeSmtpRelayCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new RemoveSmtpRelayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeSmtpRelayCompleted(this, new RemoveSmtpRelayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
