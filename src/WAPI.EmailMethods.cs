@@ -590,6 +590,26 @@ namespace BrisaZa.WAPI {
             // as the other operations.
             this.RemoveSmtpRelayAsync(sCLTRID, credential, sShopper, sEmailAddress, sResourceID, null);
         }
+        
+        /// <remarks/>
+        public void RemoveSmtpRelayAsync(string sCLTRID, Credential credential, string sShopper, string sEmailAddress, string sResourceID, object userState) {
+            if ((this.RemoveSmtpRelayOperationCompleted == null)) {
+                this.RemoveSmtpRelayOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRemoveSmtpRelayOperationCompleted);
+            }
+            this.InvokeAsync("RemoveSmtpRelay", new object[] {
+                        sCLTRID,
+                        credential,
+                        sShopper,
+                        sEmailAddress,
+                        sResourceID}, this.RemoveSmtpRelayOperationCompleted, userState);
+        }
+        
+        private void OnRemoveSmtpRelayOperationCompleted(object arg) {
+            if ((this.removeSmtpRelayCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.removeSmtpRelayCompleted(this, new RemoveSmtpRelayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
 

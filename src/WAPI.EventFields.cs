@@ -58,38 +58,5 @@ namespace BrisaZa.WAPI {
         private SetSmtpRelaysCompletedEventHandler setSmtpRelaysCompleted;
         
         private TestEmailPasswordCompletedEventHandler testEmailPasswordCompleted;
-        
-        /// <remarks/>
-        public void RemoveSmtpRelayAsync(string sCLTRID, Credential credential, string sShopper, string sEmailAddress, string sResourceID, object userState) {
-            if ((this.RemoveSmtpRelayOperationCompleted == null)) {
-                this.RemoveSmtpRelayOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRemoveSmtpRelayOperationCompleted);
-            }
-            this.InvokeAsync("RemoveSmtpRelay", new object[] {
-                        sCLTRID,
-                        credential,
-                        sShopper,
-                        sEmailAddress,
-                        sResourceID}, this.RemoveSmtpRelayOperationCompleted, userState);
-        }
-        
-        private void OnRemoveSmtpRelayOperationCompleted(object arg) {
-            if ((this.removeSmtpRelayCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.removeSmtpRelayCompleted(this, new RemoveSmtpRelayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        private bool IsLocalFileSystemWebService(string url) {
-            if (((url == null) 
-                        || (url == string.Empty))) {
-                return false;
-            }
-            System.Uri wsUri = new System.Uri(url);
-            if (((wsUri.Port >= 1024) 
-                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
-                return true;
-            }
-            return false;
-        }
     }
 }
