@@ -37,7 +37,7 @@ namespace BrisaZa.Tests {
         }
         
         [Fact]
-        public void Job19_EveryAsyncCallRaisesItsOwnCompletedEventOnceWithItsUserStateAndResult() {
+        public void EveryAsyncCallRaisesItsOwnCompletedEventOnceWithItsUserStateAndResult() {
             WAPI wapi = this.standIn.NewWapi();
             List<KeyValuePair<string, System.ComponentModel.AsyncCompletedEventArgs>> raised = new List<KeyValuePair<string, System.ComponentModel.AsyncCompletedEventArgs>>();
             foreach (EventInfo completed in typeof(WAPI).GetEvents(Declared)) {
